@@ -1,0 +1,67 @@
+[System.Serializable]
+public class Jump : UnityEngine.MonoBehaviour {
+    public UnityEngine.GUITexture StopButton;
+    [System.NonSerialized]
+    public static bool JumpOk
+    	= false;
+    
+    public virtual void Start(
+    ) {
+    	JumpOk = false;
+    }
+    
+    public virtual void Update(
+    ) {
+    	// Later blocks override earlier ones in the same frame, so death and water checks come
+    	// last.
+    	if (!(GameStart.StartCanGo) || Win.WinOk == true || GameButton.PauseOk == true)
+    	{
+    		this.GetComponent<thid>().enabled = false;
+    	}
+    	if (((GameStart.StartCanGo == true && DeadAn.Deadd == false) && WaterDead.WaterIn == false))
+    	{
+    		this.GetComponent<thid>().enabled = true;
+    	}
+    	if (DeadAn.Deadd == true)
+    	{
+    		this.GetComponent<thid>().enabled = false;
+    		this.GetComponent<DeadGraviy>().enabled = true;
+    	}
+    	// While in water, the player is held at y = 2.3 and HBar.progress stays 0.99.
+    	if ((WaterDead.WaterIn == true && DeadAn.Deadd == false))
+    	{
+    		this.GetComponent<thid>().enabled = false;
+    		{
+    			UnityEngine.Vector3 position = transform.position;
+    			position.y = 2.3F;
+    			transform.position = position;
+    		}
+    		HBar.progress = 0.99F;
+    	}
+    	{
+    		int touchCount = UnityEngine.Input.touchCount;
+    		if ((touchCount > 0))
+    		{
+    			for (int i = 0; (i < touchCount); i = (i + 1))
+    			{
+    				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
+    				if (StopButton.HitTest(touch.position))
+    				{
+    					JumpOk = true;
+    				}
+    				// Release is read from touch 0 on every pass, so lifting that finger clears
+    				// JumpOk even when another touch hits the button.
+    				if (UnityEngine.Input.GetTouch(0).phase == UnityEngine.TouchPhase.Ended)
+    				{
+    					JumpOk = false;
+    					UnityEngine.MonoBehaviour.print("NoStop");
+    				}
+    			}
+    		}
+    	}
+    }
+    
+    public virtual void Main(
+    ) {
+    }
+}
