@@ -16,21 +16,21 @@ public class Jump : UnityEngine.MonoBehaviour {
     	// last.
     	if (!(GameStart.StartCanGo) || Win.WinOk == true || GameButton.PauseOk == true)
     	{
-    		this.GetComponent<thid>().enabled = false;
+    		this.GetComponent<Move>().enabled = false;
     	}
     	if (((GameStart.StartCanGo == true && DeadAn.Deadd == false) && WaterDead.WaterIn == false))
     	{
-    		this.GetComponent<thid>().enabled = true;
+    		this.GetComponent<Move>().enabled = true;
     	}
     	if (DeadAn.Deadd == true)
     	{
-    		this.GetComponent<thid>().enabled = false;
+    		this.GetComponent<Move>().enabled = false;
     		this.GetComponent<DeadGraviy>().enabled = true;
     	}
     	// While in water, the player is held at y = 2.3 and HBar.progress stays 0.99.
     	if ((WaterDead.WaterIn == true && DeadAn.Deadd == false))
     	{
-    		this.GetComponent<thid>().enabled = false;
+    		this.GetComponent<Move>().enabled = false;
     		{
     			UnityEngine.Vector3 position = transform.position;
     			position.y = 2.3F;
