@@ -49,9 +49,7 @@ public class Jump : UnityEngine.MonoBehaviour {
     				{
     					JumpOk = true;
     				}
-    				// Release is read from touch 0 on every pass, so lifting that finger clears
-    				// JumpOk even when another touch hits the button.
-    				if (UnityEngine.Input.GetTouch(0).phase == UnityEngine.TouchPhase.Ended)
+    				if (touch.phase == UnityEngine.TouchPhase.Ended)
     				{
     					JumpOk = false;
     					UnityEngine.MonoBehaviour.print("NoStop");

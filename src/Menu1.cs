@@ -401,10 +401,11 @@ public class Menu1 : MonoBehaviour
 	}}
 	
 	if(LoadStage.level36go == 1 || Test == A ){
-	// This button shows "?" instead of a number and does not load the preload scene; it only sets
-	// levelgo to 36.
+	// This button shows "?" instead of a number.
 	if(GUI.Button( new Rect( Button36Pos.x - (Button1Size.x/2), Button36Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "?" ) ) {
 	levelgo = 36;	
+	
+	Application.LoadLevel("preload");
 	}}
 	
 	
