@@ -4,6 +4,7 @@ public class Jump : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
     public static bool JumpOk
     	= false;
+    private int StopFinger;
     
     public virtual void Start(
     ) {
@@ -12,13 +13,13 @@ public class Jump : UnityEngine.MonoBehaviour {
     
     public virtual void Update(
     ) {
-    	// Later blocks override earlier ones in the same frame, so death and water checks come
-    	// last.
+    	// Pause and win keep Move off until they end; death and water checks come last and
+    	// override both blocks above.
     	if (!(GameStart.StartCanGo) || Win.WinOk == true || GameButton.PauseOk == true)
     	{
     		this.GetComponent<Move>().enabled = false;
     	}
-    	if (((GameStart.StartCanGo == true && DeadAn.Deadd == false) && WaterDead.WaterIn == false))
+    	else if (((GameStart.StartCanGo == true && DeadAn.Deadd == false) && WaterDead.WaterIn == false))
     	{
     		this.GetComponent<Move>().enabled = true;
     	}
@@ -48,8 +49,9 @@ public class Jump : UnityEngine.MonoBehaviour {
     				if (StopButton.HitTest(touch.position))
     				{
     					JumpOk = true;
+    					StopFinger = touch.fingerId;
     				}
-    				if (touch.phase == UnityEngine.TouchPhase.Ended)
+    				if (touch.phase == UnityEngine.TouchPhase.Ended && touch.fingerId == StopFinger)
     				{
     					JumpOk = false;
     					UnityEngine.MonoBehaviour.print("NoStop");

@@ -13,7 +13,8 @@ public class Move : MonoBehaviour
 	public float RunSpeed = 3.0f;
 	public float JumpSpeed = 8.0f;
 	public float Gravity = 20.0f;
-	public float RotateSpeed = 5.0f;
+	// Degrees per second at full stick.
+	public float RotateSpeed = 250.0f;
 	private Vector3 MoveDirection = Vector3.zero;
 	
 	
@@ -45,7 +46,7 @@ public class Move : MonoBehaviour
 					MoveDirection *= RunSpeed;
 					
 				// Horizontal stick input both strafes and turns the character.
-				transform.Rotate (0, MoveTouchPad.position.x * RotateSpeed, 0);
+				transform.Rotate (0, MoveTouchPad.position.x * RotateSpeed * Time.deltaTime, 0);
 				if (Input.GetButton ("Jump"))
 					MoveDirection.y = JumpSpeed;
 			}

@@ -120,7 +120,9 @@ public class GameTests
 		Transform player = Find("Player").transform;
 		Host.Down(1, 150, 100);
 		float walked = Step(player);
-		Assert.True(player.position.x > 0 && player.eulerAngles.y > 0);
+		Assert.True(player.position.x > 0);
+		float stick = Find("LeftJoystick").GetComponent<Joystick>().position.x;
+		Assert.Equal(stick * player.GetComponent<Move>().RotateSpeed * Time.deltaTime, player.eulerAngles.y, 3);
 		Host.Hold("Run", true);
 		Assert.True(Step(player) > 2 * walked);
 		Host.Lift(1);
@@ -196,6 +198,7 @@ public class GameTests
 		Frames(2);
 		Assert.NotNull(Find("PauseGui"));
 		Assert.Contains("sound PauseSound", output.ToString());
+		Assert.False(Find("Player").GetComponent<Move>().enabled);
 	}
 
 	[Fact]
