@@ -49,7 +49,7 @@ public static class Scenes
 		GameObject player = new GameObject("Player");
 		player.AddComponent<Move>();
 		player.AddComponent<Jump>().StopButton = stop;
-		player.AddComponent<DeadGraviy>().enabled = false;
+		player.AddComponent<DeadGravity>().enabled = false;
 
 		GameButton buttons = new GameObject("GameButton").AddComponent<GameButton>();
 		buttons.RetryButton = retry;
@@ -74,9 +74,9 @@ public static class Scenes
 		new GameObject("Water").AddComponent<WaterDead>();
 		new GameObject("Hazard").AddComponent<DeadAn>();
 		new GameObject("HBar").AddComponent<HBar>().Bar = Art<Texture2D>("Bar");
-		Aedio aedio = new GameObject("Aedio").AddComponent<Aedio>();
-		aedio.KeySound = Art<AudioClip>("KeySound");
-		aedio.gameObject.AddComponent<AudioSource>();
+		Audio audio = new GameObject("Audio").AddComponent<Audio>();
+		audio.KeySound = Art<AudioClip>("KeySound");
+		audio.gameObject.AddComponent<AudioSource>();
 		new GameObject("Fail").AddComponent<FailAn>().transform.localScale = new Vector3(2.5f, 2.5f, 2.5f);
 
 		GameObject screen = new GameObject("Screen");

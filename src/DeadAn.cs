@@ -1,17 +1,17 @@
 [System.Serializable]
 public class DeadAn : UnityEngine.MonoBehaviour {
     [System.NonSerialized]
-    public static bool Deadd
+    public static bool Dead
     	= false;
     
     public virtual void Start(
     ) {
-    	Deadd = false;
+    	Dead = false;
     }
     
     public virtual void OnTriggerEnter(
         UnityEngine.Collider other
     ) {
-    	Deadd = true;
+    	Dead = true;
     }
 }

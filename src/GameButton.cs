@@ -30,7 +30,7 @@ public class GameButton : UnityEngine.MonoBehaviour {
     		PauseGui.SetActiveRecursively(false);
     	}
     	// Pause input is read only while the game runs, not after a win, death or water.
-    	if ((((GameStart.StartCanGo == true && Win.WinOk == false) && DeadAn.Deadd == false) && WaterDead.WaterIn == false))
+    	if ((((GameStart.StartCanGo == true && Win.WinOk == false) && DeadAn.Dead == false) && WaterDead.WaterIn == false))
     	{
     		if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Escape))
     		{

@@ -19,17 +19,17 @@ public class Jump : UnityEngine.MonoBehaviour {
     	{
     		this.GetComponent<Move>().enabled = false;
     	}
-    	else if (((GameStart.StartCanGo == true && DeadAn.Deadd == false) && WaterDead.WaterIn == false))
+    	else if (((GameStart.StartCanGo == true && DeadAn.Dead == false) && WaterDead.WaterIn == false))
     	{
     		this.GetComponent<Move>().enabled = true;
     	}
-    	if (DeadAn.Deadd == true)
+    	if (DeadAn.Dead == true)
     	{
     		this.GetComponent<Move>().enabled = false;
-    		this.GetComponent<DeadGraviy>().enabled = true;
+    		this.GetComponent<DeadGravity>().enabled = true;
     	}
     	// While in water, the player is held at y = 2.3 and HBar.progress stays 0.99.
-    	if ((WaterDead.WaterIn == true && DeadAn.Deadd == false))
+    	if ((WaterDead.WaterIn == true && DeadAn.Dead == false))
     	{
     		this.GetComponent<Move>().enabled = false;
     		{

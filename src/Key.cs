@@ -24,7 +24,7 @@ public class Key : UnityEngine.MonoBehaviour {
         UnityEngine.Collider other
     ) {
     	EatKey = true;
-    	Aedio.KeySoundOk = true;
+    	Audio.KeySoundOk = true;
     	Keys++;
     	UnityEngine.Object.Destroy(this.gameObject);
     }

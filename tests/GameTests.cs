@@ -167,7 +167,7 @@ public class GameTests
 		Scenes.Enter("Hazard");
 		Host.Frame();
 		Assert.False(player.GetComponent<Move>().enabled);
-		Assert.True(player.GetComponent<DeadGraviy>().enabled);
+		Assert.True(player.GetComponent<DeadGravity>().enabled);
 		float y = player.transform.position.y;
 		Frames(2);
 		Assert.True(player.transform.position.y < y);

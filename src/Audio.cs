@@ -1,5 +1,5 @@
 [System.Serializable]
-public class Aedio : UnityEngine.MonoBehaviour {
+public class Audio : UnityEngine.MonoBehaviour {
     public UnityEngine.AudioClip KeySound;
     [System.NonSerialized]
     public static bool KeySoundOk

@@ -6,7 +6,7 @@ using UnityEngine;
 /// player down through the CharacterController.
 /// </summary>
 [RequireComponent(typeof(CharacterController))]
-public class DeadGraviy : MonoBehaviour
+public class DeadGravity : MonoBehaviour
 {
 	public float Gravity = 20.0f;
 	private Vector3 MoveDirection = Vector3.zero;
