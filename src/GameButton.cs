@@ -30,7 +30,7 @@ public class GameButton : UnityEngine.MonoBehaviour {
     		PauseGui.SetActiveRecursively(false);
     	}
     	// Pause input is read only while the game runs, not after a win, death or water.
-    	if ((((GameStart.StartCanGo == true && Win.WinOk == false) && DeadAn.Dead == false) && WaterDead.WaterIn == false))
+    	if (GameStart.StartCanGo == true && Win.WinOk == false && DeadAn.Dead == false && WaterDead.WaterIn == false)
     	{
     		if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Escape))
     		{
@@ -39,9 +39,9 @@ public class GameButton : UnityEngine.MonoBehaviour {
     		}
     		{
     			int touchCount = UnityEngine.Input.touchCount;
-    			if ((touchCount > 0))
+    			if (touchCount > 0)
     			{
-    				for (int i = 0; (i < touchCount); i = (i + 1))
+    				for (int i = 0; i < touchCount; i++)
     				{
     					UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
     					if (RetryButton.HitTest(touch.position))

@@ -15,8 +15,8 @@ public class GameStart : UnityEngine.MonoBehaviour {
     	// Counts the delay down in seconds; when it runs out the level starts.
     	if (!StartCanGo)
     	{
-    		Delay = (Delay - UnityEngine.Time.deltaTime);
-    		if ((Delay <= 0))
+    		Delay = Delay - UnityEngine.Time.deltaTime;
+    		if (Delay <= 0)
     		{
     			StartCanGo = true;
     		}

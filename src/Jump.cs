@@ -19,7 +19,7 @@ public class Jump : UnityEngine.MonoBehaviour {
     	{
     		this.GetComponent<Move>().enabled = false;
     	}
-    	else if (((GameStart.StartCanGo == true && DeadAn.Dead == false) && WaterDead.WaterIn == false))
+    	else if (GameStart.StartCanGo == true && DeadAn.Dead == false && WaterDead.WaterIn == false)
     	{
     		this.GetComponent<Move>().enabled = true;
     	}
@@ -29,7 +29,7 @@ public class Jump : UnityEngine.MonoBehaviour {
     		this.GetComponent<DeadGravity>().enabled = true;
     	}
     	// While in water, the player is held at y = 2.3 and HBar.progress stays 0.99.
-    	if ((WaterDead.WaterIn == true && DeadAn.Dead == false))
+    	if (WaterDead.WaterIn == true && DeadAn.Dead == false)
     	{
     		this.GetComponent<Move>().enabled = false;
     		{
@@ -41,9 +41,9 @@ public class Jump : UnityEngine.MonoBehaviour {
     	}
     	{
     		int touchCount = UnityEngine.Input.touchCount;
-    		if ((touchCount > 0))
+    		if (touchCount > 0)
     		{
-    			for (int i = 0; (i < touchCount); i = (i + 1))
+    			for (int i = 0; i < touchCount; i++)
     			{
     				UnityEngine.Touch touch = UnityEngine.Input.GetTouch(i);
     				if (StopButton.HitTest(touch.position))

@@ -8,10 +8,7 @@ public class KeyRo : UnityEngine.MonoBehaviour {
     ) {
     	// Scaling by deltaTime makes X, Y, Z degrees per second; 90 means a quarter turn each
     	// second.
-    	float x = (X * UnityEngine.Time.deltaTime);
-    	float y = (Y * UnityEngine.Time.deltaTime);
-    	float z = (Z * UnityEngine.Time.deltaTime);
-    	transform.Rotate(x, y, z);
+    	transform.Rotate(X * UnityEngine.Time.deltaTime, Y * UnityEngine.Time.deltaTime, Z * UnityEngine.Time.deltaTime);
     }
     
     public virtual void Main(

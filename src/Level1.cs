@@ -12,7 +12,7 @@ public class Level1 : UnityEngine.MonoBehaviour {
     public virtual void Update(
     ) {
     	// The label is rebuilt every frame with no space, e.g. "Level1".
-    	this.guiText.text = ("Level" + level);
+    	this.guiText.text = "Level" + level;
     }
     
     public virtual void Main(

@@ -16,6 +16,6 @@ public class Win : UnityEngine.MonoBehaviour {
         UnityEngine.Collider other
     ) {
     	WinOk = true;
-    	UnityEngine.PlayerPrefs.SetInt((("level" + (Menu1.levelgo + 1)) + "go"), 1);
+    	UnityEngine.PlayerPrefs.SetInt("level" + (Menu1.levelgo + 1) + "go", 1);
     }
 }
