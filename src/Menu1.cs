@@ -128,7 +128,7 @@ public class Menu1 : MonoBehaviour
 	void Awake() {
 	   // Computed once, so a screen size change after Awake is not reflected. A 1280x720 screen
 	   // gives (1.6, 1.5).
-	   scale = new Vector2((float)Screen.width / baseW, (float)Screen.height / baseH);
+	   scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
 	}
 	
 	void Start() {
@@ -139,8 +139,6 @@ public class Menu1 : MonoBehaviour
 	
 	void OnGUI() {
 	
-	// A is always true, so each "Test == A" below has the same value as Test.
-	bool A=true;
 	GUI.skin = StartSkin;
 	 
 	
@@ -164,7 +162,7 @@ public class Menu1 : MonoBehaviour
 	
 	// Levels 2 to 36 each appear only while LoadStage's flag for that level equals 1, unless Test
 	// is set. Every button takes its size from Button1Size and its centre from its own ButtonNPos.
-	if(LoadStage.level2go == 1 || Test == A ){
+	if(LoadStage.level2go == 1 || Test ){
 	if(GUI.Button( new Rect( Button2Pos.x - (Button1Size.x/2), Button2Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "2" ) ) {
 	
 	levelgo = 2;
@@ -172,49 +170,49 @@ public class Menu1 : MonoBehaviour
 	print("SETaaa");
 	Application.LoadLevel("preload");
 	}}
-	if(LoadStage.level3go == 1 || Test == A ){
+	if(LoadStage.level3go == 1 || Test ){
 	if(GUI.Button( new Rect( Button3Pos.x - (Button1Size.x/2), Button3Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "3" ) ) {
 	levelgo = 3;	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level4go == 1 || Test == A ){
+	if(LoadStage.level4go == 1 || Test ){
 	if(GUI.Button( new Rect( Button4Pos.x - (Button1Size.x/2), Button4Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "4" ) ) {
 	levelgo = 4;	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level5go == 1 || Test == A ){
+	if(LoadStage.level5go == 1 || Test ){
 	if(GUI.Button( new Rect( Button5Pos.x - (Button1Size.x/2), Button5Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "5" ) ) {
 	levelgo = 5;	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level6go == 1 || Test == A ){
+	if(LoadStage.level6go == 1 || Test ){
 	if(GUI.Button( new Rect( Button6Pos.x - (Button1Size.x/2), Button6Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "6" ) ) {
 	levelgo = 6;	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level7go == 1 || Test == A ){
+	if(LoadStage.level7go == 1 || Test ){
 	if(GUI.Button( new Rect( Button7Pos.x - (Button1Size.x/2), Button7Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "7" ) ) {
 	levelgo = 7;	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level8go == 1 || Test == A ){
+	if(LoadStage.level8go == 1 || Test ){
 	if(GUI.Button( new Rect( Button8Pos.x - (Button1Size.x/2), Button8Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "8" ) ) {
 	levelgo = 8;	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level9go == 1 || Test == A ){
+	if(LoadStage.level9go == 1 || Test ){
 	if(GUI.Button( new Rect( Button9Pos.x - (Button1Size.x/2), Button9Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "9" ) ) {
 	levelgo = 9;	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level10go == 1 || Test == A ){
+	if(LoadStage.level10go == 1 || Test ){
 	if(GUI.Button( new Rect( Button10Pos.x - (Button1Size.x/2), Button10Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "10" ) ) {
 	levelgo = 10;	
 	Application.LoadLevel("preload");
@@ -222,35 +220,35 @@ public class Menu1 : MonoBehaviour
 	}
 	
 	
-	if(LoadStage.level11go == 1 || Test == A ){
+	if(LoadStage.level11go == 1 || Test ){
 	if(GUI.Button( new Rect( Button11Pos.x - (Button1Size.x/2), Button11Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "11" ) ) {
 	levelgo = 11;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level12go == 1 || Test == A ){
+	if(LoadStage.level12go == 1 || Test ){
 	if(GUI.Button( new Rect( Button12Pos.x - (Button1Size.x/2), Button12Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "12" ) ) {
 	levelgo = 12;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level13go == 1 || Test == A ){
+	if(LoadStage.level13go == 1 || Test ){
 	if(GUI.Button( new Rect( Button13Pos.x - (Button1Size.x/2), Button13Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "13" ) ) {
 	levelgo = 13;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level14go == 1 || Test == A ){
+	if(LoadStage.level14go == 1 || Test ){
 	if(GUI.Button( new Rect( Button14Pos.x - (Button1Size.x/2), Button14Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "14" ) ) {
 	levelgo = 14;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level15go == 1 || Test == A ){
+	if(LoadStage.level15go == 1 || Test ){
 	if(GUI.Button( new Rect( Button15Pos.x - (Button1Size.x/2), Button15Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "15" ) ) {
 	levelgo = 15;	
 	
@@ -259,35 +257,35 @@ public class Menu1 : MonoBehaviour
 	
 	
 	
-	if(LoadStage.level16go == 1 || Test == A ){
+	if(LoadStage.level16go == 1 || Test ){
 	if(GUI.Button( new Rect( Button16Pos.x - (Button1Size.x/2), Button16Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "16" ) ) {
 	levelgo = 16;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level17go == 1 || Test == A ){
+	if(LoadStage.level17go == 1 || Test ){
 	if(GUI.Button( new Rect( Button17Pos.x - (Button1Size.x/2), Button17Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "17" ) ) {
 	levelgo = 17;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level18go == 1 || Test == A ){
+	if(LoadStage.level18go == 1 || Test ){
 	if(GUI.Button( new Rect( Button18Pos.x - (Button1Size.x/2), Button18Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "18" ) ) {
 	levelgo = 18;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level19go == 1 || Test == A ){
+	if(LoadStage.level19go == 1 || Test ){
 	if(GUI.Button( new Rect( Button19Pos.x - (Button1Size.x/2), Button19Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "19" ) ) {
 	levelgo = 19;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level20go == 1 || Test == A ){
+	if(LoadStage.level20go == 1 || Test ){
 	if(GUI.Button( new Rect( Button20Pos.x - (Button1Size.x/2), Button20Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "20" ) ) {
 	levelgo = 20;	
 	
@@ -296,111 +294,111 @@ public class Menu1 : MonoBehaviour
 	
 	
 	
-	if(LoadStage.level21go == 1 || Test == A ){
+	if(LoadStage.level21go == 1 || Test ){
 	if(GUI.Button( new Rect( Button21Pos.x - (Button1Size.x/2), Button21Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "21" ) ) {
 	levelgo = 21;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level22go == 1 || Test == A ){
+	if(LoadStage.level22go == 1 || Test ){
 	if(GUI.Button( new Rect( Button22Pos.x - (Button1Size.x/2), Button22Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "22" ) ) {
 	levelgo = 22;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level23go == 1 || Test == A ){
+	if(LoadStage.level23go == 1 || Test ){
 	if(GUI.Button( new Rect( Button23Pos.x - (Button1Size.x/2), Button23Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "23" ) ) {
 	levelgo = 23;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level24go == 1 || Test == A ){
+	if(LoadStage.level24go == 1 || Test ){
 	if(GUI.Button( new Rect( Button24Pos.x - (Button1Size.x/2), Button24Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "24" ) ) {
 	levelgo = 24;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level25go == 1 || Test == A ){
+	if(LoadStage.level25go == 1 || Test ){
 	if(GUI.Button( new Rect( Button25Pos.x - (Button1Size.x/2), Button25Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "25" ) ) {
 	levelgo = 25;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level26go == 1 || Test == A ){
+	if(LoadStage.level26go == 1 || Test ){
 	if(GUI.Button( new Rect( Button26Pos.x - (Button1Size.x/2), Button26Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "26" ) ) {
 	levelgo = 26;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level27go == 1 || Test == A ){
+	if(LoadStage.level27go == 1 || Test ){
 	if(GUI.Button( new Rect( Button27Pos.x - (Button1Size.x/2), Button27Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "27" ) ) {
 	levelgo = 27;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level28go == 1 || Test == A ){
+	if(LoadStage.level28go == 1 || Test ){
 	if(GUI.Button( new Rect( Button28Pos.x - (Button1Size.x/2), Button28Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "28" ) ) {
 	levelgo = 28;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level29go == 1 || Test == A ){
+	if(LoadStage.level29go == 1 || Test ){
 	if(GUI.Button( new Rect( Button29Pos.x - (Button1Size.x/2), Button29Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "29" ) ) {
 	levelgo = 29;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level30go == 1 || Test == A ){
+	if(LoadStage.level30go == 1 || Test ){
 	if(GUI.Button( new Rect( Button30Pos.x - (Button1Size.x/2), Button30Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "30" ) ) {
 	levelgo = 30;	
 	
 	Application.LoadLevel("preload");
 	}}
-	if(LoadStage.level31go == 1 || Test == A ){
+	if(LoadStage.level31go == 1 || Test ){
 	if(GUI.Button( new Rect( Button31Pos.x - (Button1Size.x/2), Button31Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "31" ) ) {
 	levelgo = 31;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level32go == 1 || Test == A ){
+	if(LoadStage.level32go == 1 || Test ){
 	if(GUI.Button( new Rect( Button32Pos.x - (Button1Size.x/2), Button32Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "32" ) ) {
 	levelgo = 32;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level33go == 1 || Test == A ){
+	if(LoadStage.level33go == 1 || Test ){
 	if(GUI.Button( new Rect( Button33Pos.x - (Button1Size.x/2), Button33Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "33" ) ) {
 	levelgo = 33;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level34go == 1 || Test == A ){
+	if(LoadStage.level34go == 1 || Test ){
 	if(GUI.Button( new Rect( Button34Pos.x - (Button1Size.x/2), Button34Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "34" ) ) {
 	levelgo = 34;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level35go == 1 || Test == A ){
+	if(LoadStage.level35go == 1 || Test ){
 	if(GUI.Button( new Rect( Button35Pos.x - (Button1Size.x/2), Button35Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "35" ) ) {
 	levelgo = 35;	
 	
 	Application.LoadLevel("preload");
 	}}
 	
-	if(LoadStage.level36go == 1 || Test == A ){
+	if(LoadStage.level36go == 1 || Test ){
 	// This button shows "?" instead of a number.
 	if(GUI.Button( new Rect( Button36Pos.x - (Button1Size.x/2), Button36Pos.y - (Button1Size.y/2), Button1Size.x, Button1Size.y ), "?" ) ) {
 	levelgo = 36;	

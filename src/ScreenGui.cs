@@ -15,7 +15,7 @@ public class ScreenGui : MonoBehaviour {
 	
 	void Awake() {
 	   // Maps the 800x480 layout onto the screen; a 1600x960 screen gives (2, 2).
-	   scale = new Vector2((float)Screen.width / baseW, (float)Screen.height / baseH);
+	   scale = new Vector2(Screen.width / baseW, Screen.height / baseH);
 	}
 	
 	
