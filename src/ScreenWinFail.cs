@@ -11,8 +11,8 @@ public class ScreenWinFail : MonoBehaviour
     void Start()
     {   
 		Vector2 ratio;
-		ratio.x = Screen.width / 800.0f;
-		ratio.y = Screen.height / 480.0f;
+		ratio.x = Screen.width / oriScale.x;
+		ratio.y = Screen.height / oriScale.y;
 		foreach(GUITexture gui in guis)
 		{
 		// Rescales each inset from the 800x480 layout once in Start. Running it again would
