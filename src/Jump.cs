@@ -19,7 +19,7 @@ public class Jump : UnityEngine.MonoBehaviour {
     	{
     		this.GetComponent<Move>().enabled = false;
     	}
-    	else if (GameStart.StartCanGo == true && DeadAn.Dead == false && WaterDead.WaterIn == false)
+    	else if (DeadAn.Dead == false && WaterDead.WaterIn == false)
     	{
     		this.GetComponent<Move>().enabled = true;
     	}
